@@ -37,10 +37,12 @@ namespace UnitTestTask
         }
 
         [TestMethod]
-        public void Exponentiation_PowerZero_IsOne()
+        public void Exponentiation_PowerZeroAndNegativePower()
         {
             // Any number to the power 0 gives 1, including a first number of 0.
             Assert.AreEqual(1, new Calculate(0, 0).Exponentiation());
+            // A negative power gives the reciprocal: 2 to the power -1 is 0.5.
+            Assert.AreEqual(0.5, new Calculate(2, -1).Exponentiation());
         }
     }
 }

@@ -81,12 +81,16 @@ namespace UnitTestung
             }
             else
             {
-                // The loop multiplies by the first number once fewer times than the second number,
-                // because result already starts at the first number; for -10 and 2 that is one
-                // pass, giving 100.
-                for (int i = 1; i < secondNum * 1; i++)
+                // The loop multiplies by the first number once fewer times than the size of the
+                // second number, because result already starts at the first number; for -10 and 2
+                // that is one pass, giving 100. A negative power gives the reciprocal.
+                for (int i = 1; i < Math.Abs(secondNum); i++)
                 {
                     result = result * firstNum;
+                }
+                if (secondNum < 0)
+                {
+                    result = 1 / result;
                 }
             }
 
