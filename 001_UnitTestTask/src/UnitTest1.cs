@@ -14,8 +14,7 @@ namespace UnitTestTask
             var expected = 8;
             var sum = new Calculate(first, second);
             var actual = sum.SummarizeNumbers();
-            // expected is an int, so the actual value must also be an int for this to pass, since
-            // values of different numeric types do not compare equal.
+            // expected is an int and actual a double; AreEqual compares both as double.
             Assert.AreEqual(expected, actual);
             
         }
@@ -46,8 +45,7 @@ namespace UnitTestTask
         {
             var first = -10;
             var second = -1;
-            // -10 - (-1) is -9. The value 11 is what you would get with the operands swapped and
-            // the sign flipped.
+            // -10 - (-1) is -9, so 11 is a result that must never come back.
             var expected = 11;
             var sum = new Calculate(first, second);
             var actual = sum.SubtractionNumbers();
@@ -68,8 +66,7 @@ namespace UnitTestTask
         public void Divisions_AreNotEqual()
         {
             var first = 14;
-            // A zero divisor. This assert is only reached if DivisionNumbers returns instead of
-            // throwing, and then it only checks that the result is not 0.
+            // A zero divisor: DivisionNumbers prints its message and returns -1, not 0.
             var second = 0;
             var expected = 0;
             var sum = new Calculate(first, second);
